@@ -317,7 +317,7 @@ namespace Anagrafe
             // 
             // dateTimePickerUscito
             // 
-            this.dateTimePickerUscito.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.partiteBindingSource, "USCITO", true));
+            this.dateTimePickerUscito.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.partiteBindingSource, "USCITO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePickerUscito.Enabled = false;
             this.dateTimePickerUscito.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerUscito.Location = new System.Drawing.Point(285, 72);
@@ -327,7 +327,7 @@ namespace Anagrafe
             // 
             // dateTimePickerEntrato
             // 
-            this.dateTimePickerEntrato.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.partiteBindingSource, "ENTRATO", true));
+            this.dateTimePickerEntrato.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.partiteBindingSource, "ENTRATO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePickerEntrato.Enabled = false;
             this.dateTimePickerEntrato.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerEntrato.Location = new System.Drawing.Point(85, 72);

@@ -47,7 +47,7 @@ namespace Anagrafe
                 // the grid shows the table unsorted and unfiltered.
                 indexDittaAttiva = ditteDataSet.ditte.Rows.IndexOf(ditteRow);
 
-                string imgPath = Directory.GetCurrentDirectory() +"\\Resources\\V.png";
+                string imgPath = Path.Combine(Directory.GetCurrentDirectory(), "Resources", "V.png");
                 assegnaImmagine(imgPath, indexDittaAttiva);
             }   
         }
@@ -56,7 +56,7 @@ namespace Anagrafe
         {
             // Blanks the mark on the row last marked; the index is kept, so a later reload can
             // still find the row by its key values.
-            string imgPath = Directory.GetCurrentDirectory() + "\\Resources\\Empty.jpg";
+            string imgPath = Path.Combine(Directory.GetCurrentDirectory(), "Resources", "Empty.jpg");
 
             assegnaImmagine(imgPath,indexDittaAttiva);
         }
@@ -118,7 +118,7 @@ namespace Anagrafe
 
                 }
 
-                string imgPath = Directory.GetCurrentDirectory() + "\\Resources\\V.png";
+                string imgPath = Path.Combine(Directory.GetCurrentDirectory(), "Resources", "V.png");
                 assegnaImmagine(imgPath, indexDittaAttiva);
             }
 

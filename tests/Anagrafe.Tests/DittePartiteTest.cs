@@ -1,0 +1,138 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+namespace Anagrafe
+{
+    [TestClass]
+    public class DittePartiteTest
+    {
+        private static Size Segno(DataGridView ditte, int riga)
+        {
+            Image immagine = ditte.Rows[riga].Cells["ColumnImageDittaAttiva"].Value as Image;
+            return immagine == null ? Size.Empty : immagine.Size;
+        }
+
+        [TestMethod]
+        public void ElencoDitteMostraLeAttiveARichiesta()
+        {
+            using (MainFormAnagrafe form = Finestra.Apri())
+            {
+                DataGridView ditte = Finestra.Trova<DataGridView>(form, "dataGridViewDitte");
+                CheckBox attive = Finestra.Trova<CheckBox>(form, "checkBoxDitteAttive");
+                Assert.AreEqual(3, ditte.Rows.Count);
+
+                attive.Checked = true;
+                CollectionAssert.AreEqual(new[] { "001", "003" }, ditte.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["aZIENDADataGridViewTextBoxColumn"].Value).ToArray());
+
+                attive.Checked = false;
+                Assert.AreEqual(3, ditte.Rows.Count);
+            }
+        }
+
+        [TestMethod]
+        public void DoppioClicApreLaDittaESpostaIlSegno()
+        {
+            using (MainFormAnagrafe form = Finestra.Apri())
+            {
+                DataGridView ditte = Finestra.Trova<DataGridView>(form, "dataGridViewDitte");
+                DataGridView partite = Finestra.Trova<DataGridView>(form, "dataGridViewPartite");
+                Finestra.Menu(form, "Tabelle", "Modifica Partite");
+
+                Finestra.DoppioClic(ditte, 0);
+                Assert.AreEqual("001", form.DittaAttiva.AZIENDA);
+                Assert.AreEqual(new Size(16, 16), Segno(ditte, 0));
+                Assert.AreEqual("P0011", partite.Rows[0].Cells[0].Value);
+
+                Finestra.DoppioClic(ditte, 1);
+                Assert.AreEqual("002", form.DittaAttiva.AZIENDA);
+                Assert.AreEqual(new Size(1, 1), Segno(ditte, 0));
+                Assert.AreEqual(new Size(16, 16), Segno(ditte, 1));
+                Assert.IsTrue(partite.Rows.Cast<DataGridViewRow>().All(r => r.IsNewRow || ((string)r.Cells[0].Value).StartsWith("P002")));
+
+                // Il segno resta sulla ditta aperta quando l'elenco si ricarica.
+                Finestra.Trova<CheckBox>(form, "checkBoxDitteAttive").Checked = true;
+                Assert.AreEqual(Size.Empty, Segno(ditte, 1));
+            }
+        }
+
+        [TestMethod]
+        public void LaPartitaModificataSiScriveQuandoCambiaLaRigaCorrente()
+        {
+            using (MainFormAnagrafe form = Finestra.Apri())
+            {
+                DataGridView ditte = Finestra.Trova<DataGridView>(form, "dataGridViewDitte");
+                Finestra.DoppioClic(ditte, 2);
+                Finestra.Menu(form, "Tabelle", "Modifica Partite");
+
+                DataGridView partite = Finestra.Trova<DataGridView>(form, "dataGridViewPartite");
+                Assert.IsTrue(partite.Visible);
+                BindingSource partiteBinding = (BindingSource)partite.DataSource;
+                DataRowView partita = (DataRowView)partiteBinding.Current;
+                partita["PARTITA"] = "MODIFICATA";
+                partita.EndEdit();
+                partiteBinding.MoveNext();
+
+                Ditta ditta = form.DittaAttiva;
+                Assert.AreEqual("MODIFICATA", Finestra.Leggi(ditta, "SELECT PARTITA FROM partite ORDER BY ID LIMIT 1"));
+                Assert.IsTrue(form.CaricaDitta(new Ditta(ditta.AZIENDA, ditta.DITTA, ditta.CODICE_AZ)));
+                Assert.AreEqual("MODIFICATA", partite.Rows[0].Cells[0].Value);
+            }
+        }
+
+        [TestMethod]
+        public void IlComboDeiFornitoriScriveIdCodiceENome()
+        {
+            using (MainFormAnagrafe form = Finestra.Apri())
+            {
+                form.PartitePanelPart.Visible = true;
+                Finestra.Attendi();
+                ComboBox fornitori = Finestra.Trova<ComboBox>(form, "comboBoxFornitore");
+                // Il quinto fornitore non ha codice, il quarto non ha nome.
+                Assert.IsTrue(Disegna(form.PartitePanelPart, fornitori, 4, "5 - _", ":  Fornitore 5"));
+                Assert.IsTrue(Disegna(form.PartitePanelPart, fornitori, 3, "4 - F4", ":  _"));
+            }
+        }
+
+        /// <summary>Confronta la voce disegnata dal pannello con le due scritte attese.</summary>
+        private static bool Disegna(PartitePanel panel, ComboBox combo, int indice, string idCodice, string nome)
+        {
+            Rectangle area = new Rectangle(0, 0, 300, combo.ItemHeight);
+            using (Bitmap disegnata = new Bitmap(300, area.Height))
+            using (Bitmap attesa = new Bitmap(300, area.Height))
+            {
+                using (Graphics g = Graphics.FromImage(disegnata))
+                    panel.GetType().GetMethod("comboBoxFornitore_DrawItem", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(panel, new object[] { combo, new DrawItemEventArgs(g, combo.Font, area, indice, DrawItemState.None, Color.Black, Color.White) });
+                using (Graphics g = Graphics.FromImage(attesa))
+                {
+                    g.Clear(Color.White);
+                    g.DrawString(idCodice, combo.Font, Brushes.Black, new RectangleF(0, 0, 300, area.Height));
+                    g.DrawString(nome, combo.Font, Brushes.Black, new RectangleF(95, 0, 300, area.Height));
+                }
+                for (int x = 0; x < 300; x++)
+                    for (int y = 0; y < area.Height; y++)
+                        if (disegnata.GetPixel(x, y) != attesa.GetPixel(x, y))
+                            return false;
+                return true;
+            }
+        }
+
+        [TestMethod]
+        public void UnArchivioIlleggibileLasciaIControlliDisabilitati()
+        {
+            using (MainFormAnagrafe form = Finestra.Apri())
+            {
+                var risposte = Finestra.Rispondi("OK", "No");
+                Assert.IsFalse(form.CaricaDitta(new Ditta("999", "9", "999TO999")));
+                Assert.AreEqual(2, risposte.Count);
+                Assert.IsNull(form.DittaAttiva);
+                Assert.IsFalse(Finestra.Trova<TextBox>(form, "textBoxPartita").Enabled);
+            }
+        }
+    }
+}
