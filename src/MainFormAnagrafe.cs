@@ -13,6 +13,7 @@ namespace Anagrafe
         private MenuStrip menuStrip1;
         private ToolStripMenuItem tabelleToolStripMenuItem;
         private ToolStripMenuItem modificaPartiteToolStripMenuItem;
+        private ToolStripMenuItem trattamentiToolStripMenuItem;
         private SplitContainer splitContainer1;
         private dittePanel dittePanel1;
         private PartitePanel partitePanel1;
@@ -83,11 +84,24 @@ namespace Anagrafe
             partitePanel1.BringToFront();
         }
 
+        /// <summary>
+        /// Apre la finestra dei trattamenti della ditta aperta; senza ditta aperta non fa nulla.
+        /// </summary>
+        private void trattamentiToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (dittaAttiva == null)
+                return;
+
+            FormTrattamenti formTrattamenti = new FormTrattamenti(dittaAttiva);
+            formTrattamenti.Show(this);
+        }
+
         private void InitializeComponent()
         {
             this.menuStrip1 = new MenuStrip();
             this.tabelleToolStripMenuItem = new ToolStripMenuItem();
             this.modificaPartiteToolStripMenuItem = new ToolStripMenuItem();
+            this.trattamentiToolStripMenuItem = new ToolStripMenuItem();
             this.splitContainer1 = new SplitContainer();
             this.dittePanel1 = new dittePanel();
             this.partitePanel1 = new PartitePanel(this);
@@ -107,7 +121,7 @@ namespace Anagrafe
             // 
             // tabelleToolStripMenuItem
             // 
-            this.tabelleToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.modificaPartiteToolStripMenuItem });
+            this.tabelleToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.modificaPartiteToolStripMenuItem, this.trattamentiToolStripMenuItem });
             this.tabelleToolStripMenuItem.Name = "tabelleToolStripMenuItem";
             this.tabelleToolStripMenuItem.Text = "Tabelle";
             // 
@@ -117,6 +131,12 @@ namespace Anagrafe
             this.modificaPartiteToolStripMenuItem.Name = "modificaPartiteToolStripMenuItem";
             this.modificaPartiteToolStripMenuItem.Text = "Modifica Partite";
             this.modificaPartiteToolStripMenuItem.Click += new EventHandler(this.modificaPartiteToolStripMenuItem_Click);
+            // 
+            // trattamentiToolStripMenuItem
+            // 
+            this.trattamentiToolStripMenuItem.Name = "trattamentiToolStripMenuItem";
+            this.trattamentiToolStripMenuItem.Text = "Trattamenti";
+            this.trattamentiToolStripMenuItem.Click += new EventHandler(this.trattamentiToolStripMenuItem_Click);
             // 
             // splitContainer1
             // 

@@ -1,7 +1,8 @@
 // Stand-in for Visual Studio's database unit testing (Microsoft.VisualStudio.TeamSystem.Data.UnitTesting),
 // which no registry serves. DeployDatabaseProject creates the archive that the settings name from the
 // shipped schema (Anagrafe.sql); GenerateData fills it with generated rows (companies, suppliers,
-// drugs) and creates and fills each generated company's archive (animals, batches, treatments).
+// drugs) and creates and fills each generated company's archive (animals, one of them without
+// MARCA, batches, treatments).
 // Breeds and entry/exit codes are the schema's own reference rows. Compiled into the test project only.
 using System;
 using System.Data.Common;
@@ -57,7 +58,7 @@ namespace Microsoft.VisualStudio.TeamSystem.Data.UnitTesting
                     "P" + azienda + p, inizio.AddDays(30 * p), "4", 0, 4, p);
             for (int c = 1; c <= 12; c++)
             {
-                string marca = "IT" + azienda + c.ToString("0000");
+                string marca = c == 11 ? null : "IT" + azienda + c.ToString("0000");
                 DateTime entrato = inizio.AddDays(30 * (c % 3 + 1));
                 bool uscito = c % 4 == 0;
                 Inserisci(archivio, "capi (CODICE_AZ, AZIENDA, DITTA, MARCA, ENTRATO, COD_RAZZA, SEX, TIPO, COD_ENTRATA, PARTITA, NATO, USCITO, COD_USCITA, PESOACQ)",
