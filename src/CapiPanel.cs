@@ -557,7 +557,7 @@ namespace Anagrafe {
             if (this.dataGridViewCapi.SelectedColumns != null) {
                 this.StrFiltro = this.dataGridViewCapi.CurrentCell.Value.ToString();
                 int c = this.dataGridViewCapi.CurrentCell.ColumnIndex;
-                FormFiltro formFiltro = new FormFiltro(this.mainForm, this.dataGridViewCapi.Columns[c].ValueType);
+                FormFiltro formFiltro = new FormFiltro(this.mainForm, this.dataGridViewCapi.Columns[c].ValueType ?? this.capiDataSet.capi.Columns[this.dataGridViewCapi.Columns[c].DataPropertyName].DataType);
                 formFiltro.ShowDialog();
 
                 if (this.StrFiltro != "") {
@@ -598,8 +598,8 @@ namespace Anagrafe {
             Rectangle r = new Rectangle(p, new Size(10, 10));
 
             if (this.dataGridViewCapi.ReadOnly)
-                img = Image.FromFile(Directory.GetCurrentDirectory() + "\\Resources\\locked.png");
-            else img = Image.FromFile(Directory.GetCurrentDirectory() + "\\Resources\\unlocked.png");
+                img = Image.FromFile(Path.Combine(Directory.GetCurrentDirectory(), "Resources", "locked.png"));
+            else img = Image.FromFile(Path.Combine(Directory.GetCurrentDirectory(), "Resources", "unlocked.png"));
 
             g.FillRectangle(b, r);
             g.DrawImage(img, p);

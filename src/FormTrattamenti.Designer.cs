@@ -444,7 +444,7 @@ namespace Anagrafe
             // 
             // textBoxGG_SOSP
             // 
-            this.textBoxGG_SOSP.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.listFarmaciBindingSource, "GG", true));
+            this.textBoxGG_SOSP.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.listFarmaciBindingSource, "GG", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.textBoxGG_SOSP.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.textBoxGG_SOSP.Location = new System.Drawing.Point(105, 371);
             this.textBoxGG_SOSP.MaxLength = 2;

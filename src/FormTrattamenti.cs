@@ -20,6 +20,15 @@ namespace Anagrafe
             this.ditta = dittaAttiva;
         }
 
+        /// <summary>
+        /// Sposta l'elenco dei capi sul capo con la MARCA data, se c'è.
+        /// </summary>
+        public void SelectMarca(string marca)
+        {
+            int index = capiBindingSource.Find("MARCA", marca);
+            if (index != -1) capiBindingSource.Position = index;
+        }
+
         private void FormTrattamenti_ResizeEnd(object sender, EventArgs e)
         {
             // Centres the title in the top panel, e.g. panel 1023 wide, label 201 gives x = 511 -

@@ -17,6 +17,9 @@ namespace Anagrafe
         private SplitContainer splitContainer1;
         private dittePanel dittePanel1;
         private PartitePanel partitePanel1;
+        private CapiPanel capiPanel1;
+        private FiltroPanel filtroPanel1;
+        private FormTrattamenti formTrattamenti;
 
         private Ditta dittaAttiva;
 
@@ -38,6 +41,24 @@ namespace Anagrafe
             get { return partitePanel1; }
         }
 
+        public CapiPanel CapiPanelPart
+        {
+            get { return capiPanel1; }
+        }
+
+        public FiltroPanel FiltroPanelPart
+        {
+            get { return filtroPanel1; }
+        }
+
+        /// <summary>
+        /// La finestra dei trattamenti aperta dal menu (l'ultima).
+        /// </summary>
+        public FormTrattamenti TrattamentiPanelPart
+        {
+            get { return formTrattamenti; }
+        }
+
         /// <summary>
         /// Chiude la ditta aperta e apre gli archivi della ditta passata, che diventa la ditta attiva.
         /// </summary>
@@ -52,8 +73,14 @@ namespace Anagrafe
             {
                 ChiudiDitta();
 
-                if (!partitePanel1.ApriPartiteDitta(ditta.PartiteConnection))
+                if (!capiPanel1.ApriCapiDitta(ditta))
                     return false;
+
+                if (!partitePanel1.ApriPartiteDitta(ditta.PartiteConnection))
+                {
+                    capiPanel1.ChiudiCapiDitta();
+                    return false;
+                }
 
                 dittaAttiva = ditta;
                 return true;
@@ -74,6 +101,7 @@ namespace Anagrafe
                 return;
 
             dittePanel1.chiudiDitta();
+            capiPanel1.ChiudiCapiDitta();
             partitePanel1.ChiudiPartiteDitta();
             dittaAttiva = null;
         }
@@ -86,14 +114,17 @@ namespace Anagrafe
 
         /// <summary>
         /// Apre la finestra dei trattamenti della ditta aperta; senza ditta aperta non fa nulla.
+        /// Finché è aperta, l'elenco dei capi vi seleziona il capo corrente.
         /// </summary>
         private void trattamentiToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (dittaAttiva == null)
                 return;
 
-            FormTrattamenti formTrattamenti = new FormTrattamenti(dittaAttiva);
+            formTrattamenti = new FormTrattamenti(dittaAttiva);
+            formTrattamenti.FormClosed += delegate { capiPanel1.IsTrattamentiVisible = false; };
             formTrattamenti.Show(this);
+            capiPanel1.IsTrattamentiVisible = true;
         }
 
         private void InitializeComponent()
@@ -105,6 +136,8 @@ namespace Anagrafe
             this.splitContainer1 = new SplitContainer();
             this.dittePanel1 = new dittePanel();
             this.partitePanel1 = new PartitePanel(this);
+            this.capiPanel1 = new CapiPanel();
+            this.filtroPanel1 = new FiltroPanel(this);
             this.menuStrip1.SuspendLayout();
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
@@ -116,7 +149,7 @@ namespace Anagrafe
             this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.tabelleToolStripMenuItem });
             this.menuStrip1.Location = new Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
-            this.menuStrip1.Size = new Size(984, 24);
+            this.menuStrip1.Size = new Size(1140, 24);
             this.menuStrip1.TabIndex = 0;
             // 
             // tabelleToolStripMenuItem
@@ -144,8 +177,9 @@ namespace Anagrafe
             this.splitContainer1.Location = new Point(0, 24);
             this.splitContainer1.Name = "splitContainer1";
             this.splitContainer1.Panel1.Controls.Add(this.dittePanel1);
+            this.splitContainer1.Panel1.Controls.Add(this.filtroPanel1);
             this.splitContainer1.Panel2.Controls.Add(this.partitePanel1);
-            this.splitContainer1.Size = new Size(984, 638);
+            this.splitContainer1.Size = new Size(1140, 716);
             this.splitContainer1.SplitterDistance = 292;
             this.splitContainer1.TabIndex = 1;
             // 
@@ -154,6 +188,12 @@ namespace Anagrafe
             this.dittePanel1.Dock = DockStyle.Fill;
             this.dittePanel1.Name = "dittePanel1";
             this.dittePanel1.TabIndex = 0;
+            // 
+            // filtroPanel1
+            // 
+            this.filtroPanel1.Dock = DockStyle.Bottom;
+            this.filtroPanel1.Name = "filtroPanel1";
+            this.filtroPanel1.TabIndex = 1;
             // 
             // partitePanel1
             // 
@@ -166,10 +206,18 @@ namespace Anagrafe
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(984, 662);
+            this.ClientSize = new Size(1140, 740);
             this.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
+            // 
+            // capiPanel1: aggiunto quando il form è già suo antenato, perché in ParentChanged
+            // legge ParentForm.
+            // 
+            this.capiPanel1.Dock = DockStyle.Fill;
+            this.capiPanel1.Name = "capiPanel1";
+            this.capiPanel1.TabIndex = 0;
+            this.splitContainer1.Panel2.Controls.Add(this.capiPanel1);
             this.Name = "MainFormAnagrafe";
             this.Text = "Anagrafe";
             this.menuStrip1.ResumeLayout(false);

@@ -62,7 +62,7 @@ namespace Microsoft.VisualStudio.TeamSystem.Data.UnitTesting
                 DateTime entrato = inizio.AddDays(30 * (c % 3 + 1));
                 bool uscito = c % 4 == 0;
                 Inserisci(archivio, "capi (CODICE_AZ, AZIENDA, DITTA, MARCA, ENTRATO, COD_RAZZA, SEX, TIPO, COD_ENTRATA, PARTITA, NATO, USCITO, COD_USCITA, PESOACQ)",
-                    azienda + "TO", azienda, "1", marca, entrato, "0" + (c % 9 + 1), c % 2 == 0 ? "F" : "M", "B",
+                    azienda + "TO", azienda, "1", marca, entrato, "0" + (c % 9 + 1), c % 2 == 0 ? "F" : "M", "C",
                     "2", "P" + azienda + (c % 3 + 1), entrato.AddDays(-random.Next(200, 400)),
                     uscito ? (object)entrato.AddDays(random.Next(60, 120)) : null, uscito ? "1" : null, random.Next(200, 400).ToString());
                 if (c % 3 == 0)

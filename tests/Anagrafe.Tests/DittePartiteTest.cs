@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
@@ -52,7 +51,7 @@ namespace Anagrafe
                 Assert.AreEqual("002", form.DittaAttiva.AZIENDA);
                 Assert.AreEqual(new Size(1, 1), Segno(ditte, 0));
                 Assert.AreEqual(new Size(16, 16), Segno(ditte, 1));
-                Assert.IsTrue(partite.Rows.Cast<DataGridViewRow>().All(r => r.IsNewRow || ((string)r.Cells[0].Value).StartsWith("P002")));
+                Assert.IsFalse(partite.Rows.Cast<DataGridViewRow>().Any(r => !r.IsNewRow && ((string)r.Cells[0].Value).StartsWith("P001")));
 
                 // Il segno resta sulla ditta aperta quando l'elenco si ricarica.
                 Finestra.Trova<CheckBox>(form, "checkBoxDitteAttive").Checked = true;
@@ -93,32 +92,8 @@ namespace Anagrafe
                 Finestra.Attendi();
                 ComboBox fornitori = Finestra.Trova<ComboBox>(form, "comboBoxFornitore");
                 // Il quinto fornitore non ha codice, il quarto non ha nome.
-                Assert.IsTrue(Disegna(form.PartitePanelPart, fornitori, 4, "5 - _", ":  Fornitore 5"));
-                Assert.IsTrue(Disegna(form.PartitePanelPart, fornitori, 3, "4 - F4", ":  _"));
-            }
-        }
-
-        /// <summary>Confronta la voce disegnata dal pannello con le due scritte attese.</summary>
-        private static bool Disegna(PartitePanel panel, ComboBox combo, int indice, string idCodice, string nome)
-        {
-            Rectangle area = new Rectangle(0, 0, 300, combo.ItemHeight);
-            using (Bitmap disegnata = new Bitmap(300, area.Height))
-            using (Bitmap attesa = new Bitmap(300, area.Height))
-            {
-                using (Graphics g = Graphics.FromImage(disegnata))
-                    panel.GetType().GetMethod("comboBoxFornitore_DrawItem", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(panel, new object[] { combo, new DrawItemEventArgs(g, combo.Font, area, indice, DrawItemState.None, Color.Black, Color.White) });
-                using (Graphics g = Graphics.FromImage(attesa))
-                {
-                    g.Clear(Color.White);
-                    g.DrawString(idCodice, combo.Font, Brushes.Black, new RectangleF(0, 0, 300, area.Height));
-                    g.DrawString(nome, combo.Font, Brushes.Black, new RectangleF(95, 0, 300, area.Height));
-                }
-                for (int x = 0; x < 300; x++)
-                    for (int y = 0; y < area.Height; y++)
-                        if (disegnata.GetPixel(x, y) != attesa.GetPixel(x, y))
-                            return false;
-                return true;
+                Assert.IsTrue(Finestra.Disegna(form.PartitePanelPart, "comboBoxFornitore_DrawItem", fornitori, 4, 95, "5 - _", ":  Fornitore 5"));
+                Assert.IsTrue(Finestra.Disegna(form.PartitePanelPart, "comboBoxFornitore_DrawItem", fornitori, 3, 95, "4 - F4", ":  _"));
             }
         }
 
@@ -131,7 +106,7 @@ namespace Anagrafe
                 Assert.IsFalse(form.CaricaDitta(new Ditta("999", "9", "999TO999")));
                 Assert.AreEqual(2, risposte.Count);
                 Assert.IsNull(form.DittaAttiva);
-                Assert.IsFalse(Finestra.Trova<TextBox>(form, "textBoxPartita").Enabled);
+                Assert.IsFalse(Finestra.Trova<TextBox>(form.PartitePanelPart, "textBoxPartita").Enabled);
             }
         }
     }

@@ -1,0 +1,313 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+namespace Anagrafe
+{
+    [TestClass]
+    public class CapiTest
+    {
+        private MainFormAnagrafe form;
+        private Ditta ditta;
+        private DataGridView capi;
+        private BindingSource capiBinding;
+
+        /// <summary>Apre la seconda ditta: il pannello dei capi mostra i suoi capi presenti.</summary>
+        [TestInitialize]
+        public void ApriDitta()
+        {
+            form = Finestra.Apri();
+            Finestra.DoppioClic(Finestra.Trova<DataGridView>(form, "dataGridViewDitte"), 1);
+            ditta = form.DittaAttiva;
+            capi = Finestra.Trova<DataGridView>(form, "dataGridViewCapi");
+            capiBinding = (BindingSource)capi.DataSource;
+        }
+
+        [TestCleanup]
+        public void Chiudi()
+        {
+            form.Dispose();
+        }
+
+        private long Conta(string condizione)
+        {
+            return (long)Finestra.Leggi(ditta, "SELECT COUNT(*) FROM capi WHERE " + condizione);
+        }
+
+        private DataRowView Capo(int indice)
+        {
+            return (DataRowView)capiBinding[indice];
+        }
+
+        private void Tasto(Keys tasto)
+        {
+            Finestra.Evento(capi, "KeyUp", new KeyEventArgs(tasto));
+        }
+
+        private void Cella(int riga, string colonna)
+        {
+            capi.CurrentCell = capi.Rows[riga].Cells[colonna];
+            Finestra.Attendi();
+        }
+
+        [TestMethod]
+        public void LeVisteMostranoPresentiScaricatiETutti()
+        {
+            Label etichetta = Finestra.Trova<Label>(form.CapiPanelPart, "labelVisualizzaCapi");
+            Assert.AreEqual(Conta("USCITO IS NULL"), capiBinding.Count);
+
+            Finestra.Barra(form, "toolStripButtonVisualizzaSoloScarico");
+            Assert.AreEqual(Conta("USCITO IS NOT NULL"), capiBinding.Count);
+            Assert.AreEqual("Capi (solo Scaricati)", etichetta.Text);
+
+            Finestra.Barra(form, "toolStripButtonVisualizzaTutti");
+            Assert.AreEqual(Conta("1 = 1"), capiBinding.Count);
+            Assert.AreEqual("Capi (Tutti)", etichetta.Text);
+
+            Finestra.Barra(form, "toolStripButtonVisualizzaNormale");
+            Assert.AreEqual(Conta("USCITO IS NULL"), capiBinding.Count);
+            Assert.AreEqual("Capi (solo Presenti)", etichetta.Text);
+        }
+
+        [TestMethod]
+        public void IDettagliSeguonoIlCapoCorrente()
+        {
+            Finestra.Barra(form, "toolStripButtonVisualizzaTutti");
+            int scaricato = Enumerable.Range(1, capiBinding.Count - 1).First(i => Capo(i)["USCITO"] != DBNull.Value);
+            capiBinding.Position = scaricato;
+            Finestra.Attendi();
+            DataRowView capo = Capo(scaricato);
+
+            Assert.AreEqual(capo["MARCA"], Finestra.Trova<TextBox>(form.CapiPanelPart, "textBoxMARCA").Text);
+            Assert.AreEqual(capo["ENTRATO"], Finestra.Trova<DateTimePicker>(form.CapiPanelPart, "dateTimePickerENTRATO").Value);
+            Assert.AreEqual(capo["SEX"], Finestra.Trova<ComboBox>(form.CapiPanelPart, "comboBoxSESSO").SelectedItem);
+            Assert.AreEqual(capo["TIPO"], Finestra.Trova<ComboBox>(form.CapiPanelPart, "comboBoxTIPO").SelectedItem);
+            Assert.AreEqual(capo["COD_RAZZA"], Finestra.Trova<ComboBox>(form.CapiPanelPart, "comboBoxRAZZA").SelectedValue);
+            Assert.AreEqual(capo["PESOACQ"], Finestra.Trova<TextBox>(form.CapiPanelPart, "textBoxPESO_CARICO").Text);
+            int giorni = ((DateTime)capo["USCITO"] - (DateTime)capo["ENTRATO"]).Days;
+            Assert.AreEqual(giorni.ToString(), Finestra.Trova<TextBox>(form.CapiPanelPart, "textBoxGG_STALLA").Text);
+
+            ComboBox razza = Finestra.Trova<ComboBox>(form.CapiPanelPart, "comboBoxRAZZA");
+            Assert.IsTrue(Finestra.Disegna(form.CapiPanelPart, "comboBoxRAZZA_DrawItem", razza, 1, 60, "02", ":  BRUNA"));
+            ComboBox uscita = Finestra.Trova<ComboBox>(form.CapiPanelPart, "comboBoxCOD_USCITA");
+            Assert.IsTrue(Finestra.Disegna(form.CapiPanelPart, "comboBoxDESTINO_DrawItem", uscita, 1, 17, "2", ":  MACELLAZIONE"));
+        }
+
+        [TestMethod]
+        public void IlCaricoAggiungeCapiEPartita()
+        {
+            long prima = Conta("1 = 1");
+            List<string> risposte = Finestra.Rispondi("OK", "OK");
+            Finestra.Dialogo<FormCarico>(carico =>
+            {
+                Finestra.Trova<TextBox>(carico, "textBoxN_CAPI").Text = "2";
+                Finestra.Trova<ComboBox>(carico, "comboBoxSESSO").SelectedItem = "M";
+                Finestra.Trova<ComboBox>(carico, "comboBoxTIPO").SelectedItem = "R";
+                Finestra.Trova<ComboBox>(carico, "comboBoxRAZZA").SelectedIndex = 2;
+                Finestra.Trova<ComboBox>(carico, "comboBoxCOD_ENTRATA").SelectedIndex = 1;
+                Finestra.Trova<TextBox>(carico, "textBoxPARTITA").Text = "PNUOVA";
+                Finestra.Trova<Button>(carico, "buttonCarica").PerformClick();
+            });
+            Finestra.Barra(form, "toolStripButtonCarica");
+
+            CollectionAssert.AreEqual(new[] { "Informazione", "Informazione" }, risposte);
+            Assert.AreEqual(prima + 2, Conta("1 = 1"));
+            Assert.AreEqual(2L, Conta("PARTITA = 'PNUOVA' AND SEX = 'M' AND TIPO = 'R' AND USCITO IS NULL"));
+            Assert.AreEqual(2, capiBinding.List.Cast<DataRowView>().Count(r => "PNUOVA".Equals(r["PARTITA"])));
+            BindingSource partite = (BindingSource)Finestra.Trova<DataGridView>(form, "dataGridViewPartite").DataSource;
+            Assert.AreEqual("2", partite.List.Cast<DataRowView>().Single(r => "PNUOVA".Equals(r["PARTITA"]))["TOTALE"]);
+
+            // Con il sesso non scelto mostra il messaggio e non salva nulla.
+            risposte = Finestra.Rispondi("OK");
+            Finestra.Dialogo<FormCarico>(carico =>
+            {
+                Finestra.Trova<TextBox>(carico, "textBoxN_CAPI").Text = "1";
+                Finestra.Trova<Button>(carico, "buttonCarica").PerformClick();
+                carico.Close();
+            });
+            Finestra.Barra(form, "toolStripButtonCarica");
+            Assert.AreEqual(1, risposte.Count);
+            Assert.AreEqual(prima + 2, Conta("1 = 1"));
+        }
+
+        [TestMethod]
+        public void LoScaricoScriveIDatiDiUscitaDeiCapiMostrati()
+        {
+            string marca = (string)Capo(0)["MARCA"];
+            form.FiltroPanelPart.AggiungiFiltro("MARCA = '" + marca + "'");
+            Assert.AreEqual(1, capiBinding.Count);
+
+            Finestra.Rispondi("OK");
+            Finestra.Dialogo<FormScarico>(scarico =>
+            {
+                Finestra.Trova<ComboBox>(scarico, "comboBoxCOD_USCITA").SelectedValue = 2;
+                Finestra.Trova<TextBox>(scarico, "textBoxMOD4").Text = "M4";
+                Finestra.Trova<TextBox>(scarico, "textBoxBOLLA").Text = "B9";
+                Finestra.Trova<TextBox>(scarico, "textBoxPESOVEN").Text = "350";
+                Finestra.Trova<TextBox>(scarico, "textBoxLIREVEN").Text = "900";
+                Finestra.Trova<Button>(scarico, "buttonScarica").PerformClick();
+            });
+            Finestra.Barra(form, "toolStripButtonScarica");
+
+            Assert.AreEqual(1L, Conta("MARCA = '" + marca + "' AND USCITO IS NOT NULL AND COD_USCITA = '2' AND MOD4 = 'M4' AND BOLLA = 'B9' AND PESOVEN = '350' AND LIREVEN = '900'"));
+            Assert.AreEqual(1L, Conta("MOD4 = 'M4'"));
+        }
+
+        [TestMethod]
+        public void LeSpunteSiImpostanoSiTolgonoESiSalvano()
+        {
+            Finestra.Dialogo<FormSpunta>(spunta =>
+            {
+                Finestra.Trova<TextBox>(spunta, "textBoxSpunta").Text = "A";
+                Finestra.Trova<Button>(spunta, "buttonImposta").PerformClick();
+            });
+            Finestra.Barra(form, "toolStripButtonImpostaSpunta");
+            Assert.AreEqual("A", form.CapiPanelPart.Spunta);
+
+            Cella(0, "mARCADataGridViewTextBoxColumn");
+            Finestra.Evento(capi, "CellDoubleClick", new DataGridViewCellEventArgs(1, 0));
+            Assert.AreEqual("A", Capo(0)["XY"]);
+            Finestra.Evento(capi, "CellDoubleClick", new DataGridViewCellEventArgs(1, 0));
+            Assert.AreEqual("", Capo(0)["XY"]);
+            Tasto(Keys.Add);
+            Assert.AreEqual("A", Capo(0)["XY"]);
+
+            Tasto(Keys.Subtract);
+            Assert.AreEqual("", form.CapiPanelPart.Spunta);
+
+            Finestra.Dialogo<FormSpunta>(spunta =>
+            {
+                Finestra.Trova<TextBox>(spunta, "textBoxSpunta").Text = "B";
+                Finestra.Trova<Button>(spunta, "buttonImposta").PerformClick();
+            });
+            Finestra.Barra(form, "toolStripButtonSpuntaTutti");
+            Assert.IsTrue(capiBinding.List.Cast<DataRowView>().All(r => "B".Equals(r["XY"])));
+            Finestra.Barra(form, "salvaToolStripButton");
+            Assert.AreEqual(capiBinding.Count, Conta("XY = 'B'"));
+
+            form.CapiPanelPart.EliminaTutteSpunte();
+            Assert.IsTrue(capiBinding.List.Cast<DataRowView>().All(r => "".Equals(r["XY"])));
+        }
+
+        [TestMethod]
+        public void IlFiltroSuTestoESuDataSiAggiungeESiToglie()
+        {
+            ListBox filtri = Finestra.Trova<ListBox>(form, "listBoxFiltri");
+            int tutti = capiBinding.Count;
+            Cella(0, "mARCADataGridViewTextBoxColumn");
+            string marca = (string)capi.CurrentCell.Value;
+            Finestra.Dialogo<FormFiltro>(filtro => Finestra.Trova<Button>(filtro, "buttonFiltra").PerformClick());
+            Tasto(Keys.F5);
+            Assert.AreEqual("MARCA = '" + marca + "'", filtri.Items.Cast<string>().Single());
+            Assert.AreEqual(1, capiBinding.Count);
+
+            filtri.SelectedIndex = 0;
+            Finestra.Trova<Button>(form, "buttonRimuovi").PerformClick();
+            Assert.AreEqual(tutti, capiBinding.Count);
+
+            Cella(0, "eNTRATODataGridViewTextBoxColumn");
+            DateTime entrato = (DateTime)capi.CurrentCell.Value;
+            bool apertoDopoErrore = false;
+            List<string> avvisi = Finestra.Rispondi("OK");
+            Finestra.Dialogo<FormFiltro>(filtro =>
+            {
+                MaskedTextBox data = Finestra.Trova<MaskedTextBox>(filtro, "maskedTextBoxFiltraData");
+                data.Text = "99999999";
+                Finestra.Trova<Button>(filtro, "buttonFiltra").PerformClick();
+                apertoDopoErrore = filtro.Visible;
+                data.Text = entrato.ToString("ddMMyyyy");
+                Finestra.Trova<Button>(filtro, "buttonFiltra").PerformClick();
+            });
+            Finestra.Barra(form, "toolStripButtonFiltra");
+            Assert.AreEqual(1, avvisi.Count);
+            Assert.IsTrue(apertoDopoErrore);
+            Assert.AreEqual(Conta("USCITO IS NULL AND ENTRATO = '" + entrato.ToString("yyyy-MM-dd HH:mm:ss") + "'"), capiBinding.Count);
+            Assert.IsTrue(capiBinding.Count < tutti);
+        }
+
+        [TestMethod]
+        public void SiOrdinaPerLaColonnaScelta()
+        {
+            ToolStripComboBox colonne = (ToolStripComboBox)Finestra.Trova<BindingNavigator>(form, "bindingNavigatorCapi").Items["toolStripComboBoxColonne"];
+            Func<string, object[]> valori = colonna => capiBinding.List.Cast<DataRowView>().Select(r => r[colonna]).ToArray();
+            object[] caricati = valori("ID");
+
+            colonne.SelectedItem = "PARTITA";
+            Finestra.Barra(form, "toolStripButtonOrdinaColonne");
+            CollectionAssert.AreEqual(valori("PARTITA").OrderBy(v => (string)v, StringComparer.Ordinal).ToArray(), valori("PARTITA"));
+
+            colonne.SelectedItem = "Normale";
+            Finestra.Barra(form, "toolStripButtonOrdinaColonne");
+            CollectionAssert.AreEqual(caricati, valori("ID"));
+
+            Cella(0, "nATODataGridViewTextBoxColumn");
+            Tasto(Keys.F6);
+            CollectionAssert.AreEqual(valori("NATO").OrderBy(v => (DateTime)v).ToArray(), valori("NATO"));
+        }
+
+        [TestMethod]
+        public void F3AbilitaEDisabilitaLaModifica()
+        {
+            Assert.IsTrue(capi.ReadOnly);
+            Tasto(Keys.F3);
+            Assert.IsFalse(capi.ReadOnly);
+            Finestra.Barra(form, "toolStripButtonAbilitaModificaDataGridViewCapi");
+            Assert.IsTrue(capi.ReadOnly);
+        }
+
+        [TestMethod]
+        public void InsAggiungeECancellaTogliCapoETrattamenti()
+        {
+            int presenti = capiBinding.Count;
+            Tasto(Keys.Insert);
+            Assert.AreEqual(presenti + 1, capiBinding.Count);
+            capiBinding.CancelEdit();
+
+            string marca = Finestra.Leggi(ditta, "SELECT MARCA FROM trattamenti t WHERE EXISTS (SELECT 1 FROM capi c WHERE c.MARCA = t.MARCA AND c.USCITO IS NULL)").ToString();
+            capiBinding.Position = capiBinding.Find("MARCA", marca);
+            Finestra.Rispondi("Yes");
+            Tasto(Keys.Delete);
+            Assert.AreEqual(0L, Finestra.Leggi(ditta, "SELECT COUNT(*) FROM trattamenti WHERE MARCA = '" + marca + "'"));
+            Assert.AreEqual(1L, Conta("MARCA = '" + marca + "'"));
+
+            // Chiudendo la finestra principale il pannello salva.
+            form.Close();
+            Finestra.Attendi();
+            Assert.AreEqual(0L, Conta("MARCA = '" + marca + "'"));
+        }
+
+        [TestMethod]
+        public void F4MostraIConteggi()
+        {
+            string[] testi = null;
+            Finestra.Dialogo<FormConteggi>(conteggi =>
+            {
+                testi = new[] { "labelPresenti", "labelScaricati", "labelTotale" }.Select(l => Finestra.Trova<Label>(conteggi, l).Text).ToArray();
+                conteggi.Close();
+            });
+            Tasto(Keys.F4);
+            CollectionAssert.AreEqual(new[] { "Capi presenti: " + Conta("USCITO IS NULL"), "Capi scaricati: " + Conta("USCITO IS NOT NULL"), "Totale capi: " + Conta("1 = 1") }, testi);
+        }
+
+        [TestMethod]
+        public void LaFinestraDeiTrattamentiSegueIlCapoFinchéAperta()
+        {
+            Finestra.Menu(form, "Tabelle", "Trattamenti");
+            FormTrattamenti trattamenti = form.TrattamentiPanelPart;
+            BindingSource suoiCapi = (BindingSource)Finestra.Trova<DataGridView>(trattamenti, "dataGridViewCapi").DataSource;
+
+            capiBinding.Position = 3;
+            Finestra.Attendi();
+            Assert.AreEqual(Capo(3)["MARCA"], ((DataRowView)suoiCapi.Current)["MARCA"]);
+
+            trattamenti.Close();
+            Finestra.Attendi();
+            Assert.IsFalse(form.CapiPanelPart.IsTrattamentiVisible);
+            capiBinding.Position = 1;
+            Finestra.Attendi();
+        }
+    }
+}
