@@ -179,7 +179,7 @@ namespace Anagrafe
         /// <summary>
         /// Riempie la tabella con le righe che soddisfano la condizione (tutte se è null).
         /// </summary>
-        protected int Riempi(DataTable dataTable, string condizione)
+        protected internal int Riempi(DataTable dataTable, string condizione)
         {
             Adapter.SelectCommand.CommandText = selezione + (condizione == null ? "" : " WHERE " + condizione);
             if (ClearBeforeFill)

@@ -195,11 +195,6 @@ namespace Anagrafe.capiDataSetTableAdapters
         {
             public AdattatoreCapi() : base(new capiDataSet.capiDataTable()) { }
 
-            public new int Riempi(DataTable dataTable, string condizione)
-            {
-                return base.Riempi(dataTable, condizione);
-            }
-
             /// <summary>
             /// L'UpdateCommand trova la riga con tutti i valori originali: i parametri 0-69 sono i
             /// nuovi valori delle colonne tranne ID; dal 70 in poi, nell'ordine delle colonne, per

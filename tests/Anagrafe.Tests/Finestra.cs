@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Mono.Data.Sqlite;
 
 namespace Anagrafe
 {
@@ -126,15 +126,22 @@ namespace Anagrafe
             }
         }
 
-        /// <summary>Legge un valore da un archivio, come controllo di ciò che il programma vi ha scritto.</summary>
+        /// <summary>Legge un valore dall'archivio della ditta, come controllo di ciò che il programma vi ha scritto.</summary>
         public static object Leggi(Ditta ditta, string sql)
         {
-            string file = ditta.CapiConnection.ConnectionString.Split('=').Last().Replace('\\', '/');
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + file))
-            using (SqliteCommand command = new SqliteCommand(sql, connection))
+            DbConnection connection = ditta.CapiConnection;
+            using (DbCommand command = connection.CreateCommand())
             {
+                command.CommandText = sql;
                 connection.Open();
-                return command.ExecuteScalar();
+                try
+                {
+                    return command.ExecuteScalar();
+                }
+                finally
+                {
+                    connection.Close();
+                }
             }
         }
     }
