@@ -41,6 +41,7 @@ namespace Anagrafe {
             this.toolStripButtonImpostaSpunta = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonEliminaSpunta = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonSpuntaTutti = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonEliminaTutteSpunte = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButtonFiltra = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
@@ -275,6 +276,7 @@ namespace Anagrafe {
             this.toolStripButtonImpostaSpunta,
             this.toolStripButtonEliminaSpunta,
             this.toolStripButtonSpuntaTutti,
+            this.toolStripButtonEliminaTutteSpunte,
             this.toolStripSeparator2,
             this.toolStripButtonFiltra,
             this.toolStripSeparator6,
@@ -477,6 +479,17 @@ namespace Anagrafe {
             this.toolStripButtonSpuntaTutti.Size = new System.Drawing.Size(23, 22);
             this.toolStripButtonSpuntaTutti.Text = "Spunta Tutti";
             this.toolStripButtonSpuntaTutti.Click += new System.EventHandler(this.toolStripButtonSpuntaTutti_Click);
+            // 
+            // toolStripButtonEliminaTutteSpunte
+            // 
+            this.toolStripButtonEliminaTutteSpunte.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolStripButtonEliminaTutteSpunte.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButtonEliminaTutteSpunte.Image")));
+            this.toolStripButtonEliminaTutteSpunte.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolStripButtonEliminaTutteSpunte.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButtonEliminaTutteSpunte.Name = "toolStripButtonEliminaTutteSpunte";
+            this.toolStripButtonEliminaTutteSpunte.Size = new System.Drawing.Size(23, 22);
+            this.toolStripButtonEliminaTutteSpunte.Text = "Elimina Tutte le Spunte";
+            this.toolStripButtonEliminaTutteSpunte.Click += new System.EventHandler(this.toolStripButtonEliminaTutteSpunte_Click);
             // 
             // toolStripSeparator2
             // 
@@ -2150,6 +2163,7 @@ namespace Anagrafe {
         private System.Windows.Forms.ToolStripButton toolStripButtonImpostaSpunta;
         private System.Windows.Forms.ToolStripButton toolStripButtonEliminaSpunta;
         private System.Windows.Forms.ToolStripButton toolStripButtonSpuntaTutti;
+        private System.Windows.Forms.ToolStripButton toolStripButtonEliminaTutteSpunte;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripButton toolStripButtonFiltra;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;

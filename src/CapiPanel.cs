@@ -42,6 +42,9 @@ namespace Anagrafe {
 
         public CapiPanel() {
             InitializeComponent();            
+            // Mono, a differenza di .NET, mantiene il ReadOnly delle colonne impostato mentre la
+            // griglia sta in sola lettura: la modifica resta governata solo dalla griglia (F3).
+            foreach (DataGridViewColumn column in this.dataGridViewCapi.Columns) column.ReadOnly = false;
         }
 
         /*Al Load faccio la fill delle tabelle CodiciEntrata e CodiciUscita visto che sono fisse e nessun'altra istanza ha alcun effetto su di esse.
@@ -521,6 +524,8 @@ namespace Anagrafe {
 
         public void AggiungiNuovoRecord() {
             capiBindingSource.AddNew();
+            // Mono, a differenza di .NET, non rende corrente la riga nuova.
+            capiBindingSource.MoveLast();
         }
 
         /// <summary>
@@ -575,6 +580,8 @@ namespace Anagrafe {
         /// </summary>
         public void ImpostaFiltroCapi(string query) {
             try {
+                // Mono non ridisegna le righe se la posizione resta oltre l'elenco filtrato.
+                this.capiBindingSource.Position = 0;
                 this.capiBindingSource.Filter = query;
             } catch (Exception e) {
                 MessageBox.Show(e.Message);

@@ -22,8 +22,7 @@ namespace Anagrafe
         {
             public CodEntrataDataTable() : base("CodEntrata")
             {
-                Colonne(typeof(int), "COD");
-                Colonne(typeof(string), "TIPO");
+                Colonne(typeof(string), "COD", "TIPO");
             }
         }
 
@@ -31,7 +30,7 @@ namespace Anagrafe
         {
             internal CodEntrataRow(DataRowBuilder builder) : base(builder) { }
 
-            public int COD { get { return Valore<int>("COD"); } }
+            public string COD { get { return Valore<string>("COD"); } }
             public string TIPO { get { return Valore<string>("TIPO"); } }
         }
     }

@@ -26,8 +26,8 @@ namespace Anagrafe
                 Colonne(typeof(int), "ID");
                 Colonne(typeof(string), "PARTITA");
                 Colonne(typeof(DateTime), "ENTRATO", "USCITO");
-                Colonne(typeof(string), "TOTALE");
-                Colonne(typeof(int), "USCITI", "STALLA", "ID_FORNITORE");
+                Colonne(typeof(string), "TOTALE", "USCITI", "STALLA");
+                Colonne(typeof(int), "ID_FORNITORE");
             }
 
             public partiteRow NewpartiteRow()

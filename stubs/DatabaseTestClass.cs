@@ -55,7 +55,7 @@ namespace Microsoft.VisualStudio.TeamSystem.Data.UnitTesting
             DateTime inizio = new DateTime(2024, 1, 8);
             for (int p = 1; p <= 3; p++)
                 Inserisci(archivio, "partite (PARTITA, ENTRATO, TOTALE, USCITI, STALLA, ID_FORNITORE)",
-                    "P" + azienda + p, inizio.AddDays(30 * p), "4", 0, 4, p);
+                    "P" + azienda + p, inizio.AddDays(30 * p), "4", null, 4, p);
             for (int c = 1; c <= 12; c++)
             {
                 string marca = c == 11 ? null : "IT" + azienda + c.ToString("0000");

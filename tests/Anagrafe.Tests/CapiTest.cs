@@ -53,6 +53,24 @@ namespace Anagrafe
             Finestra.Attendi();
         }
 
+        /// <summary>Scrive nella cella corrente come l'utente: F2, il testo, Invio.</summary>
+        private bool Scrivi(string testo)
+        {
+            if (!capi.BeginEdit(true))
+                return false;
+            capi.EditingControl.Text = testo;
+            capi.EndEdit();
+            Finestra.Attendi();
+            return true;
+        }
+
+        private void ComboMostra(string combo, object codice)
+        {
+            ComboBox codici = Finestra.Trova<ComboBox>(form.CapiPanelPart, combo);
+            Assert.AreEqual(codice, codici.SelectedValue);
+            Assert.AreNotEqual(-1, codici.SelectedIndex);
+        }
+
         [TestMethod]
         public void LeVisteMostranoPresentiScaricatiETutti()
         {
@@ -86,6 +104,8 @@ namespace Anagrafe
             Assert.AreEqual(capo["SEX"], Finestra.Trova<ComboBox>(form.CapiPanelPart, "comboBoxSESSO").SelectedItem);
             Assert.AreEqual(capo["TIPO"], Finestra.Trova<ComboBox>(form.CapiPanelPart, "comboBoxTIPO").SelectedItem);
             Assert.AreEqual(capo["COD_RAZZA"], Finestra.Trova<ComboBox>(form.CapiPanelPart, "comboBoxRAZZA").SelectedValue);
+            ComboMostra("comboBoxCOD_ENTRATA", capo["COD_ENTRATA"]);
+            ComboMostra("comboBoxCOD_USCITA", capo["COD_USCITA"]);
             Assert.AreEqual(capo["PESOACQ"], Finestra.Trova<TextBox>(form.CapiPanelPart, "textBoxPESO_CARICO").Text);
             int giorni = ((DateTime)capo["USCITO"] - (DateTime)capo["ENTRATO"]).Days;
             Assert.AreEqual(giorni.ToString(), Finestra.Trova<TextBox>(form.CapiPanelPart, "textBoxGG_STALLA").Text);
@@ -119,6 +139,10 @@ namespace Anagrafe
             Assert.AreEqual(2, capiBinding.List.Cast<DataRowView>().Count(r => "PNUOVA".Equals(r["PARTITA"])));
             BindingSource partite = (BindingSource)Finestra.Trova<DataGridView>(form, "dataGridViewPartite").DataSource;
             Assert.AreEqual("2", partite.List.Cast<DataRowView>().Single(r => "PNUOVA".Equals(r["PARTITA"]))["TOTALE"]);
+            Assert.AreEqual(2L, Conta("PARTITA = 'PNUOVA' AND COD_ENTRATA = '2'"));
+            capiBinding.Position = capiBinding.Find("PARTITA", "PNUOVA");
+            Finestra.Attendi();
+            ComboMostra("comboBoxCOD_ENTRATA", "2");
 
             // Con il sesso non scelto mostra il messaggio e non salva nulla.
             risposte = Finestra.Rispondi("OK");
@@ -143,7 +167,7 @@ namespace Anagrafe
             Finestra.Rispondi("OK");
             Finestra.Dialogo<FormScarico>(scarico =>
             {
-                Finestra.Trova<ComboBox>(scarico, "comboBoxCOD_USCITA").SelectedValue = 2;
+                Finestra.Trova<ComboBox>(scarico, "comboBoxCOD_USCITA").SelectedValue = "2";
                 Finestra.Trova<TextBox>(scarico, "textBoxMOD4").Text = "M4";
                 Finestra.Trova<TextBox>(scarico, "textBoxBOLLA").Text = "B9";
                 Finestra.Trova<TextBox>(scarico, "textBoxPESOVEN").Text = "350";
@@ -154,6 +178,7 @@ namespace Anagrafe
 
             Assert.AreEqual(1L, Conta("MARCA = '" + marca + "' AND USCITO IS NOT NULL AND COD_USCITA = '2' AND MOD4 = 'M4' AND BOLLA = 'B9' AND PESOVEN = '350' AND LIREVEN = '900'"));
             Assert.AreEqual(1L, Conta("MOD4 = 'M4'"));
+            ComboMostra("comboBoxCOD_USCITA", "2");
         }
 
         [TestMethod]
@@ -188,8 +213,10 @@ namespace Anagrafe
             Finestra.Barra(form, "salvaToolStripButton");
             Assert.AreEqual(capiBinding.Count, Conta("XY = 'B'"));
 
-            form.CapiPanelPart.EliminaTutteSpunte();
+            Finestra.Barra(form, "toolStripButtonEliminaTutteSpunte");
             Assert.IsTrue(capiBinding.List.Cast<DataRowView>().All(r => "".Equals(r["XY"])));
+            Finestra.Barra(form, "salvaToolStripButton");
+            Assert.AreEqual(0L, Conta("XY = 'B'"));
         }
 
         [TestMethod]
@@ -197,16 +224,19 @@ namespace Anagrafe
         {
             ListBox filtri = Finestra.Trova<ListBox>(form, "listBoxFiltri");
             int tutti = capiBinding.Count;
-            Cella(0, "mARCADataGridViewTextBoxColumn");
+            Cella(2, "mARCADataGridViewTextBoxColumn");
             string marca = (string)capi.CurrentCell.Value;
             Finestra.Dialogo<FormFiltro>(filtro => Finestra.Trova<Button>(filtro, "buttonFiltra").PerformClick());
             Tasto(Keys.F5);
             Assert.AreEqual("MARCA = '" + marca + "'", filtri.Items.Cast<string>().Single());
             Assert.AreEqual(1, capiBinding.Count);
+            Assert.AreEqual(1, capi.Rows.Count);
+            Assert.AreEqual(marca, capi.Rows[0].Cells["mARCADataGridViewTextBoxColumn"].Value);
 
             filtri.SelectedIndex = 0;
             Finestra.Trova<Button>(form, "buttonRimuovi").PerformClick();
             Assert.AreEqual(tutti, capiBinding.Count);
+            Assert.AreEqual(tutti, capi.Rows.Count);
 
             Cella(0, "eNTRATODataGridViewTextBoxColumn");
             DateTime entrato = (DateTime)capi.CurrentCell.Value;
@@ -249,13 +279,24 @@ namespace Anagrafe
         }
 
         [TestMethod]
-        public void F3AbilitaEDisabilitaLaModifica()
+        public void F3AbilitaLaModificaDellaGrigliaEDellaRigaNuova()
         {
-            Assert.IsTrue(capi.ReadOnly);
+            Cella(1, "mARCADataGridViewTextBoxColumn");
+            Assert.IsFalse(Scrivi("ITBLOCCATO"));
             Tasto(Keys.F3);
-            Assert.IsFalse(capi.ReadOnly);
+            Assert.IsTrue(Scrivi("ITMODIFICATO"));
+            object id = Capo(1)["ID"];
+
+            Tasto(Keys.Insert);
+            Assert.AreEqual(capi.Rows.Count - 1, capi.CurrentCell.RowIndex);
+            Assert.IsTrue(Scrivi("ITNUOVO"));
+            Finestra.Barra(form, "salvaToolStripButton");
+            Assert.AreEqual(1L, Conta("MARCA = 'ITMODIFICATO' AND ID = " + id));
+            Assert.AreEqual(1L, Conta("MARCA = 'ITNUOVO' AND USCITO IS NULL"));
+
             Finestra.Barra(form, "toolStripButtonAbilitaModificaDataGridViewCapi");
             Assert.IsTrue(capi.ReadOnly);
+            Assert.IsFalse(Scrivi("ITBLOCCATO"));
         }
 
         [TestMethod]
@@ -277,6 +318,30 @@ namespace Anagrafe
             form.Close();
             Finestra.Attendi();
             Assert.AreEqual(0L, Conta("MARCA = '" + marca + "'"));
+        }
+
+        [TestMethod]
+        public void DopoIlPannelloDellePartiteLaFinestraSiChiudeESalva()
+        {
+            Finestra.Menu(form, "Tabelle", "Modifica Partite");
+            BindingSource partite = (BindingSource)Finestra.Trova<DataGridView>(form, "dataGridViewPartite").DataSource;
+            partite.MoveNext();
+            Finestra.Attendi();
+            partite.MovePrevious();
+            Finestra.Attendi();
+            Finestra.Menu(form, "Tabelle", "Modifica Partite");
+
+            Cella(0, "mARCADataGridViewTextBoxColumn");
+            Finestra.Dialogo<FormSpunta>(spunta =>
+            {
+                Finestra.Trova<TextBox>(spunta, "textBoxSpunta").Text = "C";
+                Finestra.Trova<Button>(spunta, "buttonImposta").PerformClick();
+            });
+            Tasto(Keys.Add);
+            form.Close();
+            Finestra.Attendi();
+            Assert.IsTrue(form.IsDisposed);
+            Assert.AreEqual(1L, Conta("XY = 'C'"));
         }
 
         [TestMethod]

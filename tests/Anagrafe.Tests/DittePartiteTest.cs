@@ -74,10 +74,14 @@ namespace Anagrafe
                 DataRowView partita = (DataRowView)partiteBinding.Current;
                 partita["PARTITA"] = "MODIFICATA";
                 partita.EndEdit();
+                TextBox stalla = Finestra.Trova<TextBox>(form.PartitePanelPart, "textBoxStalla");
+                stalla.Text = "9";
+                Finestra.Evento(stalla, "Validating", new System.ComponentModel.CancelEventArgs());
                 partiteBinding.MoveNext();
 
                 Ditta ditta = form.DittaAttiva;
                 Assert.AreEqual("MODIFICATA", Finestra.Leggi(ditta, "SELECT PARTITA FROM partite ORDER BY ID LIMIT 1"));
+                Assert.AreEqual(9L, Finestra.Leggi(ditta, "SELECT STALLA FROM partite ORDER BY ID LIMIT 1"));
                 Assert.IsTrue(form.CaricaDitta(new Ditta(ditta.AZIENDA, ditta.DITTA, ditta.CODICE_AZ)));
                 Assert.AreEqual("MODIFICATA", partite.Rows[0].Cells[0].Value);
             }
