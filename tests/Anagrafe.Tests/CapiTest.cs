@@ -64,6 +64,16 @@ namespace Anagrafe
             return true;
         }
 
+        /// <summary>Alla prossima richiesta della spunta risponde con il segno dato.</summary>
+        private static void RispondiSpunta(string segno)
+        {
+            Finestra.Dialogo<FormSpunta>(spunta =>
+            {
+                Finestra.Trova<TextBox>(spunta, "textBoxSpunta").Text = segno;
+                Finestra.Trova<Button>(spunta, "buttonImposta").PerformClick();
+            });
+        }
+
         private void ComboMostra(string combo, object codice)
         {
             ComboBox codici = Finestra.Trova<ComboBox>(form.CapiPanelPart, combo);
@@ -184,11 +194,7 @@ namespace Anagrafe
         [TestMethod]
         public void LeSpunteSiImpostanoSiTolgonoESiSalvano()
         {
-            Finestra.Dialogo<FormSpunta>(spunta =>
-            {
-                Finestra.Trova<TextBox>(spunta, "textBoxSpunta").Text = "A";
-                Finestra.Trova<Button>(spunta, "buttonImposta").PerformClick();
-            });
+            RispondiSpunta("A");
             Finestra.Barra(form, "toolStripButtonImpostaSpunta");
             Assert.AreEqual("A", form.CapiPanelPart.Spunta);
 
@@ -203,11 +209,7 @@ namespace Anagrafe
             Tasto(Keys.Subtract);
             Assert.AreEqual("", form.CapiPanelPart.Spunta);
 
-            Finestra.Dialogo<FormSpunta>(spunta =>
-            {
-                Finestra.Trova<TextBox>(spunta, "textBoxSpunta").Text = "B";
-                Finestra.Trova<Button>(spunta, "buttonImposta").PerformClick();
-            });
+            RispondiSpunta("B");
             Finestra.Barra(form, "toolStripButtonSpuntaTutti");
             Assert.IsTrue(capiBinding.List.Cast<DataRowView>().All(r => "B".Equals(r["XY"])));
             Finestra.Barra(form, "salvaToolStripButton");
@@ -332,11 +334,7 @@ namespace Anagrafe
             Finestra.Menu(form, "Tabelle", "Modifica Partite");
 
             Cella(0, "mARCADataGridViewTextBoxColumn");
-            Finestra.Dialogo<FormSpunta>(spunta =>
-            {
-                Finestra.Trova<TextBox>(spunta, "textBoxSpunta").Text = "C";
-                Finestra.Trova<Button>(spunta, "buttonImposta").PerformClick();
-            });
+            RispondiSpunta("C");
             Tasto(Keys.Add);
             form.Close();
             Finestra.Attendi();
