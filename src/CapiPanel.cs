@@ -219,9 +219,8 @@ namespace Anagrafe {
             if (!currentCapiRow.IsBOLLANull()) this.textBoxBOLLA.Text = currentCapiRow.BOLLA; else this.textBoxBOLLA.Text = "";
             if (!currentCapiRow.IsFATTURANull()) this.textBoxFATTURA.Text = currentCapiRow.FATTURA; else this.textBoxFATTURA.Text = "";
             // GIORNI STALLA is whole days from ENTRATO to USCITO, e.g. entered 1 March, left 31
-            // March gives 30. If either date is null the box keeps the value of the previous
-            // animal.
-            if (!currentCapiRow.IsENTRATONull() && !currentCapiRow.IsUSCITONull()) this.textBoxGG_STALLA.Text = currentCapiRow.USCITO.Subtract(currentCapiRow.ENTRATO).Days.ToString();
+            // March gives 30. If either date is null the box is empty.
+            if (!currentCapiRow.IsENTRATONull() && !currentCapiRow.IsUSCITONull()) this.textBoxGG_STALLA.Text = currentCapiRow.USCITO.Subtract(currentCapiRow.ENTRATO).Days.ToString(); else this.textBoxGG_STALLA.Text = "";
 
             // Keeps the treatments panel on the same animal's MARCA; skipped while that panel is
             // hidden or MARCA is null.
@@ -310,6 +309,9 @@ namespace Anagrafe {
             this.visualizzaCapiPresenti();
         }
         public void visualizzaCapiPresenti() {
+            // The refill clears the table: pending edits are saved first, and kept if that fails.
+            SaveData();
+            if (this.capiDataSet.HasChanges()) return;
             capiTableAdapter.FillCapiPresenti(capiDataSet.capi);            
             labelVisualizzaCapi.Text = "Capi (solo Presenti)";
         }
@@ -319,6 +321,8 @@ namespace Anagrafe {
             this.visualizzaSoloScarico();
         }
         public void visualizzaSoloScarico() { 
+            SaveData();
+            if (this.capiDataSet.HasChanges()) return;
             capiTableAdapter.FillSoloScarico(capiDataSet.capi);            
             labelVisualizzaCapi.Text = "Capi (solo Scaricati)";
         }
@@ -329,6 +333,8 @@ namespace Anagrafe {
             this.visualizzaTuttiCapi();
         }
         public void visualizzaTuttiCapi() {
+            SaveData();
+            if (this.capiDataSet.HasChanges()) return;
             capiTableAdapter.Fill(capiDataSet.capi);            
             labelVisualizzaCapi.Text = "Capi (Tutti)";
         }
@@ -468,22 +474,27 @@ namespace Anagrafe {
 
         /// <summary>
         /// Saves before clearing so pending edits of this farm are not lost; the capi connection is
-        /// dropped, so SaveData must come first. The unsubscribe at the end covers the handler
-        /// having been added more than once.
+        /// dropped, so SaveData must come first. If the save fails the farm stays open and false is
+        /// returned. The unsubscribe at the end covers the handler having been added more than
+        /// once.
         /// </summary>
-        public void ChiudiCapiDitta() {
+        public bool ChiudiCapiDitta() {
             SaveData();
+            if (this.capiDataSet.HasChanges()) return false;
             Enable_DisableControls(false);
             ClearControls();
             capiTableAdapter.Connection = null;
             this.capiDataSet.capi.Clear();
             this.capiBindingSource.CurrentChanged -= new System.EventHandler(this.capiBindingSource_CurrentChanged);
+            return true;
         }
 
         /* Funzione Carica Capi */
         public void caricoCapi() {            
             FormCarico caricoForm = new FormCarico(this.mainForm.DittaAttiva);            
             caricoForm.ShowDialog();   
+            SaveData();
+            if (this.capiDataSet.HasChanges()) return;
             this.capiTableAdapter.FillCapiPresenti(this.capiDataSet.capi);
         }
 
@@ -500,8 +511,8 @@ namespace Anagrafe {
         /// <summary>
         /// Deletes the animal's Trattamenti rows straight in the database right away, but the
         /// animal row is only marked deleted in the DataSet and leaves the database on the next
-        /// SaveData. The connection is opened and closed by hand, so an exception from
-        /// ExecuteNonQuery leaves it open.
+        /// SaveData. The connection is opened and closed by hand, and closed also when
+        /// ExecuteNonQuery throws.
         /// </summary>
         public void EliminaRecordCorrente() {
             if (capiBindingSource.Count != 0 && capiBindingSource.Current != null) {
@@ -515,8 +526,8 @@ namespace Anagrafe {
                     // OLE DB parameters bind by position to the '?' markers; the name is ignored.
                     command.Parameters.AddWithValue("MARCA", currentCapiRow.MARCA);
                     this.trattamentiTableAdapter.Connection.Open();
-                    command.ExecuteNonQuery();
-                    this.trattamentiTableAdapter.Connection.Close();
+                    try { command.ExecuteNonQuery(); }
+                    finally { this.trattamentiTableAdapter.Connection.Close(); command.Dispose(); }
                     capiBindingSource.RemoveCurrent();
                 }                
             }
@@ -610,12 +621,15 @@ namespace Anagrafe {
 
             g.FillRectangle(b, r);
             g.DrawImage(img, p);
+            img.Dispose();
+            b.Dispose();
+            g.Dispose();
         }
 
         /// <summary>
         /// Detaches from the old form before attaching to the new one, so FormClosed saves only
-        /// once. It assumes the parent form is a MainFormAnagrafe; a null or other form throws
-        /// here.
+        /// once. It assumes the parent form is a MainFormAnagrafe; another form throws here, and
+        /// with no form nothing is attached.
         /// </summary>
         private void CapiPanel_ParentChanged(object sender, EventArgs e) {            
             if (this.mainForm != null) {
@@ -623,7 +637,7 @@ namespace Anagrafe {
             }
 
             this.mainForm = (MainFormAnagrafe)this.ParentForm;
-            this.mainForm.FormClosed += new FormClosedEventHandler(this.mainForm_FormClosed);
+            if (this.mainForm != null) this.mainForm.FormClosed += new FormClosedEventHandler(this.mainForm_FormClosed);
         }
 
         private void mainForm_FormClosed(object sender, FormClosedEventArgs e) {

@@ -135,7 +135,7 @@ namespace Anagrafe
 			if(e.Index != -1)
 			{
 				//Variable to contain the data to draw
-				string s = e.Index + " - " + razzaDataSet.Razze[e.Index].CODICE;
+				string s = razzaDataSet.Razze[e.Index].CODICE;
 				//Define the Left spacing of the strings 
 				int dx = 60;
                 // The description is drawn dx pixels to the right of the code cell. For example,

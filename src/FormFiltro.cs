@@ -58,7 +58,7 @@ namespace Anagrafe
             {
                 stringaTipo += "Data (GG\\MM\\AAAA)";
                 string data = mainForm.CapiPanelPart.StrFiltro;
-                if (data == "" || data == null)
+                if (data == null || data.Length < 10)
                 {
                     data = DateTime.Now.Date.ToString("dd/MM/yyyy");
                 }
@@ -91,6 +91,7 @@ namespace Anagrafe
         private void buttonFiltra_Click(object sender, EventArgs e)
         {
             if (tipo == typeof(String)) mainForm.CapiPanelPart.StrFiltro = textBoxFiltra.Text;
+            if (tipo == typeof(Boolean)) mainForm.CapiPanelPart.StrFiltro = checkBoxFiltra.Checked ? "true" : "false";
             if (tipo == typeof(DateTime))
             {
                 try

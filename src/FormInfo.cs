@@ -34,6 +34,17 @@ namespace Anagrafe
             labelInfo.Text = info;
         }
 
+        private bool chiusuraDaCodice = false;
+
+        /// <summary>
+        /// Chiude la maschera da codice, l'unica chiusura che FormClosing lascia passare.
+        /// </summary>
+        public new void Close()
+        {
+            chiusuraDaCodice = true;
+            base.Close();
+        }
+
         /// <summary>
         /// Gestisce la chiusura della maschera FormInfo.
         /// La Form non si potrà chiudere se non manualmente dal codice.
@@ -42,9 +53,9 @@ namespace Anagrafe
         /// <param name="e">Oggetto contenente l'evento.</param>
         private void FormInfo_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Every close reported as UserClosing is cancelled, whatever its source. Other
-            // reasons, such as WindowsShutDown or ApplicationExitCall, still let the form close.
-            if (e.CloseReason == CloseReason.UserClosing)
+            // A UserClosing not started by Close is cancelled. Other reasons, such as
+            // WindowsShutDown or ApplicationExitCall, still let the form close.
+            if (e.CloseReason == CloseReason.UserClosing && !chiusuraDaCodice)
                 e.Cancel = true;
         }
 

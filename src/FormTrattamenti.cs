@@ -127,8 +127,8 @@ namespace Anagrafe
             }
         
             trattamentiDataSet.trattamentiRow TrattamentiRow = this.trattamentiDataSet.trattamenti.NewtrattamentiRow();
-            // A typed column read that is null raises StrongTypingException; the new row is then
-            // never added.
+            // A typed column read that is null raises StrongTypingException, and days that are not
+            // a number FormatException; the new row is then never added.
             try
             {
                 TrattamentiRow.FARMACO = comboBoxFarmaco.SelectedValue.ToString();               
@@ -143,7 +143,7 @@ namespace Anagrafe
 
                 this.trattamentiDataSet.trattamenti.AddtrattamentiRow(TrattamentiRow);
             }
-            catch (System.Data.StrongTypingException E)
+            catch (Exception E) when (E is System.Data.StrongTypingException || E is FormatException)
             {
                 String strErr = String.Format(E.Message + "\nImpossibile aggiungere il TRATTAMENTO al CAPO con ID = '{0}'!",
                                               capo.ID);
@@ -189,16 +189,15 @@ namespace Anagrafe
                 System.Windows.Forms.MessageBox.Show(E.ToString());
             }
 
-            // 0 when nothing changed or when the update threw; the error is only shown, so closing
-            // goes on.
+            // 0 when nothing changed or when the update threw; the error is only shown.
             return rowsAffected;
         }
 
         private void FormTrattamenti_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The only save point: everything added or deleted on this screen is written here, and
-            // the count returned is ignored.
-            SaveData();
+            // The only save point: everything added or deleted on this screen is written here. If
+            // there were changes and none was written the update failed, and the form stays open.
+            if (this.trattamentiDataSet.HasChanges() && SaveData() == 0) e.Cancel = true;
         }
 
         private void textBoxGG_SOSP_KeyPress(object sender, KeyPressEventArgs e)

@@ -71,7 +71,8 @@ namespace Anagrafe
             formInfo.Refresh();
             try
             {
-                ChiudiDitta();
+                if (!ChiudiDitta())
+                    return false;
 
                 if (!capiPanel1.ApriCapiDitta(ditta))
                     return false;
@@ -87,23 +88,24 @@ namespace Anagrafe
             }
             finally
             {
-                // FormInfo non si chiude con Close: la si elimina da codice.
-                formInfo.Dispose();
+                formInfo.Close();
             }
         }
 
         /// <summary>
         /// Chiude gli archivi della ditta aperta e ne toglie il segno dall'elenco delle ditte.
         /// </summary>
-        private void ChiudiDitta()
+        /// <returns>Falso se un archivio non salva le modifiche: la ditta resta aperta.</returns>
+        private bool ChiudiDitta()
         {
             if (dittaAttiva == null)
-                return;
+                return true;
 
+            if (!capiPanel1.ChiudiCapiDitta() || !partitePanel1.ChiudiPartiteDitta())
+                return false;
             dittePanel1.chiudiDitta();
-            capiPanel1.ChiudiCapiDitta();
-            partitePanel1.ChiudiPartiteDitta();
             dittaAttiva = null;
+            return true;
         }
 
         private void modificaPartiteToolStripMenuItem_Click(object sender, EventArgs e)

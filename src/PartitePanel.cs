@@ -106,14 +106,21 @@ namespace Anagrafe
         /// <summary>
         /// Chiude l'archvio delle partite per la Ditta corrente selezionata nel pannello Export.
         /// </summary>
-        public void ChiudiPartiteDitta()
+        /// <returns>Falso se le modifiche non si salvano: l'archivio resta aperto.</returns>
+        public bool ChiudiPartiteDitta()
         {
+            partiteBindingSource.EndEdit();
+            SaveData();
+            if (partiteDataSet.HasChanges())
+                return false;
+
             // With no connection, a later Fill or Update on this adapter cannot reach any database
             // until ApriPartiteDitta sets one again.
             partiteTableAdapter.Connection = null;
             partiteDataSet.partite.Clear();
 
             Enable_DisableControl(false);
+            return true;
         }
 
         /// <summary>

@@ -43,9 +43,8 @@ namespace Anagrafe
 
             if(mainForm.CaricaDitta(dittaSelezionata))
             {
-                // Row position in the table is used as the grid row index; this holds only while
-                // the grid shows the table unsorted and unfiltered.
-                indexDittaAttiva = ditteDataSet.ditte.Rows.IndexOf(ditteRow);
+                // The position in the binding source is the grid row index, sorted or not.
+                indexDittaAttiva = ditteBindingSource.Position;
 
                 string imgPath = Path.Combine(Directory.GetCurrentDirectory(), "Resources", "V.png");
                 assegnaImmagine(imgPath, indexDittaAttiva);

@@ -86,8 +86,13 @@ namespace Anagrafe
         {
             Label etichetta = Finestra.Trova<Label>(form.CapiPanelPart, "labelVisualizzaCapi");
             Assert.AreEqual(Conta("USCITO IS NULL"), capiBinding.Count);
+            // Cambiando vista la modifica in corso si salva.
+            Tasto(Keys.F3);
+            Cella(0, "mARCADataGridViewTextBoxColumn");
+            Assert.IsTrue(Scrivi("ITVISTA"));
 
             Finestra.Barra(form, "toolStripButtonVisualizzaSoloScarico");
+            Assert.AreEqual(1L, Conta("MARCA = 'ITVISTA'"));
             Assert.AreEqual(Conta("USCITO IS NOT NULL"), capiBinding.Count);
             Assert.AreEqual("Capi (solo Scaricati)", etichetta.Text);
 
@@ -119,6 +124,9 @@ namespace Anagrafe
             Assert.AreEqual(capo["PESOACQ"], Finestra.Trova<TextBox>(form.CapiPanelPart, "textBoxPESO_CARICO").Text);
             int giorni = ((DateTime)capo["USCITO"] - (DateTime)capo["ENTRATO"]).Days;
             Assert.AreEqual(giorni.ToString(), Finestra.Trova<TextBox>(form.CapiPanelPart, "textBoxGG_STALLA").Text);
+            capiBinding.Position = Enumerable.Range(0, capiBinding.Count).First(i => Capo(i)["USCITO"] == DBNull.Value);
+            Finestra.Attendi();
+            Assert.AreEqual("", Finestra.Trova<TextBox>(form.CapiPanelPart, "textBoxGG_STALLA").Text);
 
             ComboBox razza = Finestra.Trova<ComboBox>(form.CapiPanelPart, "comboBoxRAZZA");
             Assert.IsTrue(Finestra.Disegna(form.CapiPanelPart, "comboBoxRAZZA_DrawItem", razza, 1, 60, "02", ":  BRUNA"));
@@ -258,6 +266,24 @@ namespace Anagrafe
             Assert.IsTrue(apertoDopoErrore);
             Assert.AreEqual(Conta("USCITO IS NULL AND ENTRATO = '" + entrato.ToString("yyyy-MM-dd HH:mm:ss") + "'"), capiBinding.Count);
             Assert.IsTrue(capiBinding.Count < tutti);
+
+            // Su una colonna Vero/Falso il filtro è la spunta; una data non intera parte da oggi.
+            Finestra.Dialogo<FormFiltro>(filtro =>
+            {
+                Finestra.Trova<CheckBox>(filtro, "checkBoxFiltra").Checked = true;
+                Finestra.Trova<Button>(filtro, "buttonFiltra").PerformClick();
+            });
+            new FormFiltro(form, typeof(bool)).ShowDialog();
+            Assert.AreEqual("true", form.CapiPanelPart.StrFiltro);
+            form.CapiPanelPart.StrFiltro = "01/02/26";
+            string mostrata = null;
+            Finestra.Dialogo<FormFiltro>(filtro =>
+            {
+                mostrata = Finestra.Trova<MaskedTextBox>(filtro, "maskedTextBoxFiltraData").Text;
+                filtro.Close();
+            });
+            new FormFiltro(form, typeof(DateTime)).ShowDialog();
+            Assert.AreEqual(DateTime.Today.ToString("dd/MM/yyyy"), mostrata);
         }
 
         [TestMethod]
@@ -320,6 +346,33 @@ namespace Anagrafe
             form.Close();
             Finestra.Attendi();
             Assert.AreEqual(0L, Conta("MARCA = '" + marca + "'"));
+        }
+
+        [TestMethod]
+        public void SeIlSalvataggioNonRiesceLaDittaRestaApertaConLeModifiche()
+        {
+            Tasto(Keys.F3);
+            Cella(0, "mARCADataGridViewTextBoxColumn");
+            Assert.IsTrue(Scrivi("ITSALVATO"));
+            Finestra.Leggi(ditta, "ALTER TABLE capi RENAME TO capi_bloccati");
+            List<string> avvisi = Finestra.Rispondi("OK", "OK");
+            Finestra.Barra(form, "toolStripButtonVisualizzaTutti");
+            Finestra.DoppioClic(Finestra.Trova<DataGridView>(form, "dataGridViewDitte"), 0);
+            Assert.AreEqual(2, avvisi.Count);
+            Assert.AreSame(ditta, form.DittaAttiva);
+            Assert.AreEqual("ITSALVATO", capi.Rows[0].Cells["mARCADataGridViewTextBoxColumn"].Value);
+
+            Finestra.Leggi(ditta, "ALTER TABLE capi_bloccati RENAME TO capi");
+            Finestra.Barra(form, "salvaToolStripButton");
+            Assert.AreEqual(1L, Conta("MARCA = 'ITSALVATO'"));
+        }
+
+        [TestMethod]
+        public void IlPannelloDeiCapiSiToglieDallaFinestra()
+        {
+            CapiPanel pannello = form.CapiPanelPart;
+            pannello.Parent.Controls.Remove(pannello);
+            Assert.IsNull(pannello.ParentForm);
         }
 
         [TestMethod]

@@ -44,6 +44,7 @@ namespace Anagrafe
 
                 Finestra.DoppioClic(ditte, 0);
                 Assert.AreEqual("001", form.DittaAttiva.AZIENDA);
+                Assert.IsFalse(Application.OpenForms.OfType<FormInfo>().Any());
                 Assert.AreEqual(new Size(16, 16), Segno(ditte, 0));
                 Assert.AreEqual("P0011", partite.Rows[0].Cells[0].Value);
 
@@ -56,6 +57,12 @@ namespace Anagrafe
                 // Il segno resta sulla ditta aperta quando l'elenco si ricarica.
                 Finestra.Trova<CheckBox>(form, "checkBoxDitteAttive").Checked = true;
                 Assert.AreEqual(Size.Empty, Segno(ditte, 1));
+
+                // Con l'elenco ordinato il segno va sulla riga scelta.
+                ditte.Sort(ditte.Columns["cODICEAZDataGridViewTextBoxColumn"], System.ComponentModel.ListSortDirection.Descending);
+                Finestra.DoppioClic(ditte, 0);
+                Assert.AreEqual("003", form.DittaAttiva.AZIENDA);
+                Assert.AreEqual(new Size(16, 16), Segno(ditte, 0));
             }
         }
 
@@ -82,7 +89,11 @@ namespace Anagrafe
                 Ditta ditta = form.DittaAttiva;
                 Assert.AreEqual("MODIFICATA", Finestra.Leggi(ditta, "SELECT PARTITA FROM partite ORDER BY ID LIMIT 1"));
                 Assert.AreEqual(9L, Finestra.Leggi(ditta, "SELECT STALLA FROM partite ORDER BY ID LIMIT 1"));
+                // Riaprendo la ditta si salva anche la riga corrente.
+                stalla.Text = "8";
+                Finestra.Evento(stalla, "Validating", new System.ComponentModel.CancelEventArgs());
                 Assert.IsTrue(form.CaricaDitta(new Ditta(ditta.AZIENDA, ditta.DITTA, ditta.CODICE_AZ)));
+                Assert.AreEqual(8L, Finestra.Leggi(ditta, "SELECT STALLA FROM partite ORDER BY ID LIMIT 1 OFFSET 1"));
                 Assert.AreEqual("MODIFICATA", partite.Rows[0].Cells[0].Value);
             }
         }

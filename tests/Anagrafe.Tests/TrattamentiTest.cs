@@ -149,6 +149,14 @@ namespace Anagrafe
             Premi("buttonAggiungi");
             ((BindingSource)righe.DataSource).Position = 0;
             Premi("buttonCancella");
+            // Se l'archivio non si aggiorna la finestra resta aperta con le modifiche.
+            Finestra.Leggi(form.DittaAttiva, "ALTER TABLE trattamenti RENAME TO trattamenti_bloccati");
+            List<string> avvisi = Finestra.Rispondi("OK");
+            trattamenti.Close();
+            Finestra.Attendi();
+            Assert.AreEqual(1, avvisi.Count);
+            Assert.IsTrue(trattamenti.Visible);
+            Finestra.Leggi(form.DittaAttiva, "ALTER TABLE trattamenti_bloccati RENAME TO trattamenti");
             trattamenti.Close();
             Finestra.Attendi();
             Assert.AreEqual(prima + 1, Convert.ToInt32(Finestra.Leggi(form.DittaAttiva, "SELECT COUNT(*) FROM trattamenti")));
