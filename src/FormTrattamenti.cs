@@ -175,13 +175,11 @@ namespace Anagrafe
             int rowsAffected = 0;
             try
             {
-                // Update receives only the added, changed and deleted rows from GetChanges, so
-                // untouched treatments are not resent.
+                // Update sends only the added, changed and deleted rows and accepts each one it
+                // writes, so after a failure a new save does not resend them.
                 if (this.trattamentiDataSet.HasChanges())
                 {
-                    trattamentiDataSet changesDataset = (trattamentiDataSet)this.trattamentiDataSet.GetChanges();
-
-                    rowsAffected = this.trattamentiTableAdapter.Update(changesDataset.trattamenti);
+                    rowsAffected = this.trattamentiTableAdapter.Update(this.trattamentiDataSet.trattamenti);
                 }
             }
             catch (Exception E)
@@ -196,8 +194,9 @@ namespace Anagrafe
         private void FormTrattamenti_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The only save point: everything added or deleted on this screen is written here. If
-            // there were changes and none was written the update failed, and the form stays open.
-            if (this.trattamentiDataSet.HasChanges() && SaveData() == 0) e.Cancel = true;
+            // there were changes and none was written the update failed, and a close by the user
+            // is cancelled so they stay.
+            if (this.trattamentiDataSet.HasChanges() && SaveData() == 0 && e.CloseReason == CloseReason.UserClosing) e.Cancel = true;
         }
 
         private void textBoxGG_SOSP_KeyPress(object sender, KeyPressEventArgs e)
