@@ -310,8 +310,7 @@ namespace Anagrafe {
         }
         public void visualizzaCapiPresenti() {
             // The refill clears the table: pending edits are saved first, and kept if that fails.
-            SaveData();
-            if (this.capiDataSet.HasChanges()) return;
+            if (!SalvaModifiche()) return;
             capiTableAdapter.FillCapiPresenti(capiDataSet.capi);            
             labelVisualizzaCapi.Text = "Capi (solo Presenti)";
         }
@@ -321,8 +320,7 @@ namespace Anagrafe {
             this.visualizzaSoloScarico();
         }
         public void visualizzaSoloScarico() { 
-            SaveData();
-            if (this.capiDataSet.HasChanges()) return;
+            if (!SalvaModifiche()) return;
             capiTableAdapter.FillSoloScarico(capiDataSet.capi);            
             labelVisualizzaCapi.Text = "Capi (solo Scaricati)";
         }
@@ -333,8 +331,7 @@ namespace Anagrafe {
             this.visualizzaTuttiCapi();
         }
         public void visualizzaTuttiCapi() {
-            SaveData();
-            if (this.capiDataSet.HasChanges()) return;
+            if (!SalvaModifiche()) return;
             capiTableAdapter.Fill(capiDataSet.capi);            
             labelVisualizzaCapi.Text = "Capi (Tutti)";
         }
@@ -447,6 +444,13 @@ namespace Anagrafe {
             return numUpdated;
         }
                
+        /// <summary>
+        /// Saves the pending edits; false when some are still pending because the update failed.
+        /// </summary>
+        private bool SalvaModifiche() {
+            SaveData();
+            return !this.capiDataSet.HasChanges();
+        }
                
         /* Metodi di Apertura, Gestione e Chiusura Database Capi */
         
@@ -479,8 +483,7 @@ namespace Anagrafe {
         /// once.
         /// </summary>
         public bool ChiudiCapiDitta() {
-            SaveData();
-            if (this.capiDataSet.HasChanges()) return false;
+            if (!SalvaModifiche()) return false;
             Enable_DisableControls(false);
             ClearControls();
             capiTableAdapter.Connection = null;
@@ -493,8 +496,7 @@ namespace Anagrafe {
         public void caricoCapi() {            
             FormCarico caricoForm = new FormCarico(this.mainForm.DittaAttiva);            
             caricoForm.ShowDialog();   
-            SaveData();
-            if (this.capiDataSet.HasChanges()) return;
+            if (!SalvaModifiche()) return;
             this.capiTableAdapter.FillCapiPresenti(this.capiDataSet.capi);
         }
 
