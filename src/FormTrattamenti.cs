@@ -248,7 +248,7 @@ namespace Anagrafe
             //estraggo capoCorrente                      
             capiDataSet.capiRow capoCorrente = (capiDataSet.capiRow)drv.Row;
 
-            //filtro il database dei trattamenti in trattamentiBindingSour impostando il filtro            
+            //filtro il database dei trattamenti in trattamentiBindingSource impostando il filtro            
             if (!DBNull.Value.Equals(capoCorrente["MARCA"])) trattamentiBindingSource.Filter = string.Format("MARCA = '{0}'", capoCorrente.MARCA.Replace("'", "''"));
             else trattamentiBindingSource.Filter = "MARCA = '%fittizio%'"; //cosi lo vuoto e sicuro...e un trucco..... :(          
         }

@@ -54,7 +54,7 @@ namespace Anagrafe
         /// <summary>
         /// La finestra dei trattamenti aperta dal menu (l'ultima).
         /// </summary>
-        public FormTrattamenti TrattamentiPanelPart
+        public FormTrattamenti FormTrattamentiPart
         {
             get { return formTrattamenti; }
         }

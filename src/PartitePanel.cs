@@ -66,7 +66,7 @@ namespace Anagrafe
         }
 
         /// <summary>
-        /// Apre l'archivio delle Partite della ditta corrente selezionata nel pannello Export.
+        /// Apre l'archivio delle Partite della ditta corrente selezionata nel pannello delle ditte.
         /// </summary>
         /// <param name="partiteConnection">Nuovo Database della ditta corrente selezionata.</param>
         /// <returns>Vero\Falso se l'archivio Partite è aperto.</returns>
@@ -104,7 +104,7 @@ namespace Anagrafe
         }
 
         /// <summary>
-        /// Chiude l'archvio delle partite per la Ditta corrente selezionata nel pannello Export.
+        /// Chiude l'archvio delle partite per la Ditta corrente selezionata nel pannello delle ditte.
         /// </summary>
         /// <returns>Falso se le modifiche non si salvano: l'archivio resta aperto.</returns>
         public bool ChiudiPartiteDitta()

@@ -412,7 +412,7 @@ namespace Anagrafe
         public void LaFinestraDeiTrattamentiSegueIlCapoFinchéAperta()
         {
             Finestra.Menu(form, "Tabelle", "Trattamenti");
-            FormTrattamenti trattamenti = form.TrattamentiPanelPart;
+            FormTrattamenti trattamenti = form.FormTrattamentiPart;
             BindingSource suoiCapi = (BindingSource)Finestra.Trova<DataGridView>(trattamenti, "dataGridViewCapi").DataSource;
 
             capiBinding.Position = 3;
