@@ -71,11 +71,10 @@ namespace Anagrafe {
                 // Indexes the typed table by the combo's item index, which holds only while
                 // razzeBindingSource has no sort or filter.
                 string text = this.razzaDataSet.Razze[e.Index].CODICE;
-                Rectangle newRectangle = new Rectangle(e.Bounds.X, e.Bounds.Y, WidthCode, e.Bounds.Height);
                 e.Graphics.DrawString(text, ((ComboBox)sender).Font, Brushes.Black, new RectangleF(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
 
                 text = ":  " + this.razzaDataSet.Razze[e.Index].RAZZA;
-                e.Graphics.DrawString(text, ((ComboBox)sender).Font, Brushes.Black, new RectangleF(e.Bounds.X + newRectangle.Width, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
+                e.Graphics.DrawString(text, ((ComboBox)sender).Font, Brushes.Black, new RectangleF(e.Bounds.X + WidthCode, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
             }
 
             e.DrawFocusRectangle();
@@ -90,11 +89,10 @@ namespace Anagrafe {
             int WidthCode = 17; 
             if (e.Index != -1) {
                 string text = this.codiciUscitaDataSet.CodUscita[e.Index].COD.ToString();
-                Rectangle newRectangle = new Rectangle(e.Bounds.X, e.Bounds.Y, WidthCode, e.Bounds.Height);
                 e.Graphics.DrawString(text, ((ComboBox)sender).Font, Brushes.Black, new RectangleF(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
 
                 text = ":  " + this.codiciUscitaDataSet.CodUscita[e.Index].TIPO;
-                e.Graphics.DrawString(text, ((ComboBox)sender).Font, Brushes.Black, new RectangleF(e.Bounds.X + newRectangle.Width, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
+                e.Graphics.DrawString(text, ((ComboBox)sender).Font, Brushes.Black, new RectangleF(e.Bounds.X + WidthCode, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
             }
 
             e.DrawFocusRectangle();
@@ -106,11 +104,10 @@ namespace Anagrafe {
             int WidthCode = 17;
             if (e.Index != -1) {
                 string text = this.codiciEntrataDataSet.CodEntrata[e.Index].COD.ToString();
-                Rectangle newRectangle = new Rectangle(e.Bounds.X, e.Bounds.Y, WidthCode, e.Bounds.Height);
                 e.Graphics.DrawString(text, ((ComboBox)sender).Font, Brushes.Black, new RectangleF(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
 
                 text = ":  " + this.codiciEntrataDataSet.CodEntrata[e.Index].TIPO;
-                e.Graphics.DrawString(text, ((ComboBox)sender).Font, Brushes.Black, new RectangleF(e.Bounds.X + newRectangle.Width, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
+                e.Graphics.DrawString(text, ((ComboBox)sender).Font, Brushes.Black, new RectangleF(e.Bounds.X + WidthCode, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
             }
 
             e.DrawFocusRectangle();
@@ -225,7 +222,7 @@ namespace Anagrafe {
             // Keeps the treatments panel on the same animal's MARCA; skipped while that panel is
             // hidden or MARCA is null.
             if (IsTrattamentiVisible) {
-                if (!currentCapiRow.IsMARCANull()) this.mainForm.TrattamentiPanelPart.SelectMarca(currentCapiRow.MARCA);
+                if (!currentCapiRow.IsMARCANull()) this.mainForm.FormTrattamentiPart.SelectMarca(currentCapiRow.MARCA);
             }
         }
 

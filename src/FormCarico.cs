@@ -112,7 +112,6 @@ namespace Anagrafe
 		private void FormCarico_Load(object sender, System.EventArgs e)
 		{
 			this.partiteTableAdapter.Fill(this.partiteDataSet.partite);
-			this.partiteTableAdapter.Fill(this.partiteDataSet.partite);
 			this.codEntrataTableAdapter.Fill(this.codiciEntrataDataSet.CodEntrata);
 			this.fornitoriTableAdapter.Fill(this.fornitoriDataSet.Fornitori);
 			this.razzeTableAdapter.Fill(this.razzaDataSet.Razze);
@@ -140,13 +139,12 @@ namespace Anagrafe
 				int dx = 60;
                 // The description is drawn dx pixels to the right of the code cell. For example,
                 // with dx = 60 and Bounds.X = 0, the description starts at x = 60.
-                Rectangle codeCellBounds = new Rectangle(e.Bounds.X, e.Bounds.Y, dx, e.Bounds.Height);
 				//Draw the TEXT in the "codeCell"
                 e.Graphics.DrawString(s, comboBoxRAZZA.Font, Brushes.Black, new RectangleF(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
 				//Variable to contain the data to draw in the "descCell"
 				s = ":  " + razzaDataSet.Razze[e.Index].RAZZA;
 				//Draw the TEXT in the "descCell"
-                e.Graphics.DrawString(s, comboBoxRAZZA.Font, Brushes.Black, new RectangleF(e.Bounds.X + codeCellBounds.Width, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
+                e.Graphics.DrawString(s, comboBoxRAZZA.Font, Brushes.Black, new RectangleF(e.Bounds.X + dx, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
 			}
 			//Focus on the item
 			e.DrawFocusRectangle();
@@ -332,14 +330,12 @@ namespace Anagrafe
 			{
 				//Variable to contain the data to draw
 				string s = this.codiciEntrataDataSet.CodEntrata[e.Index].COD.ToString();
-				//Variable to keep the sizes of the cell to be drawn
-				Rectangle codeCellBounds = new Rectangle(e.Bounds.X, e.Bounds.Y, dx, e.Bounds.Height);
 				//Draw the TEXT in the "codeCell"
 				e.Graphics.DrawString(s, ((ComboBox)sender).Font, Brushes.Black, new RectangleF(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
 				//Variable to contain the data to draw in the "descCell"
 				s = ":  " + this.codiciEntrataDataSet.CodEntrata[e.Index].TIPO;
 				//Draw the TEXT in the "descCell"
-				e.Graphics.DrawString(s, ((ComboBox)sender).Font, Brushes.Black, new RectangleF(e.Bounds.X + codeCellBounds.Width, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
+				e.Graphics.DrawString(s, ((ComboBox)sender).Font, Brushes.Black, new RectangleF(e.Bounds.X + dx, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
 			}
 			//Focus on the item
 			e.DrawFocusRectangle();		
