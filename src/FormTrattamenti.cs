@@ -194,9 +194,10 @@ namespace Anagrafe
         private void FormTrattamenti_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The only save point: everything added or deleted on this screen is written here. If
-            // there were changes and none was written the update failed, and a close by the user
-            // is cancelled so they stay.
-            if (this.trattamentiDataSet.HasChanges() && SaveData() == 0 && e.CloseReason == CloseReason.UserClosing) e.Cancel = true;
+            // changes are still pending after it the update failed, and a close by the user is
+            // cancelled so they stay.
+            SaveData();
+            if (this.trattamentiDataSet.HasChanges() && e.CloseReason == CloseReason.UserClosing) e.Cancel = true;
         }
 
         private void textBoxGG_SOSP_KeyPress(object sender, KeyPressEventArgs e)
